@@ -1,0 +1,13 @@
+using DAL.Workflow.ApplicationContext;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace Migrations.Workflow.Migrations
+{
+    [DbContext(typeof(WorkflowContext))]
+    [Migration("20220810092127_UpdateIntroletterAddAuthorityArabic_Name")]
+    public partial class UpdateIntroletterAddAuthorityArabic_Name : Migration
+    {
+        
+    }
+}
