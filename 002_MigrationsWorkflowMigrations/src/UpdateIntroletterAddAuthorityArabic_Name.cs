@@ -8,6 +8,9 @@ namespace Migrations.Workflow.Migrations
     [Migration("20220810092127_UpdateIntroletterAddAuthorityArabic_Name")]
     public partial class UpdateIntroletterAddAuthorityArabic_Name : Migration
     {
-        
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<string>(name: "AuthorityArabic_Name", table: "IntroLetters", nullable: true);
+        }
     }
 }

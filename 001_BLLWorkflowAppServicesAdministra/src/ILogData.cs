@@ -1,0 +1,6 @@
+namespace Logging
+{
+    public interface ILogData
+    {
+    }
+}

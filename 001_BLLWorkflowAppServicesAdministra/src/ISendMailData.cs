@@ -1,0 +1,6 @@
+namespace BLL.BasicData._IAppServices
+{
+    public interface ISendMailData
+    {
+    }
+}

@@ -1,0 +1,15 @@
+namespace DAL.Workflow.Context
+{
+}
+
+namespace Exception
+{
+}
+
+namespace Models.Workflow.AdministrativeRequests.Dto
+{
+}
+
+namespace DALTATO.ExtensionMethods.Paging
+{
+}

@@ -1,0 +1,6 @@
+namespace BLL.Workflow.AppServices
+{
+    public class WFCommonRequestFunctions
+    {
+    }
+}
